@@ -70,9 +70,8 @@ namespace FenleRex
         {
             Click("button_device");
             ListBox list = Find<ListBox>("driverListBox");
-            if (!list.Items.Cast<object>().Any(item => item.ToString() == driver))
-                list.Items.Add(driver);
-            list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(item => item.ToString() == driver);
+            int index = list.FindStringExact(driver);
+            list.SelectedIndex = index >= 0 ? index : list.Items.Add(driver);
             return Click("button_load");
         }
 
@@ -179,7 +178,6 @@ namespace FenleRex
         public void Playback_SetsAFileOnAPortAndPlaysUntilStopped()
         {
             PrepareDevice();
-            Type("textBox_Port", "0");
             Assert.Null(Click("button_OutputPortSet"));
 
             Type("textBox_PlaybackFilePath", PlaybackFile(48000 * 4));
