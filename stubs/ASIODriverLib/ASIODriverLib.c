@@ -13,13 +13,14 @@
 
 #define MAX_PORTS 8
 #define NAME_SIZE 256
+#define MAX_RATES 8
 
 typedef struct
 {
     const char *name;
     int inputs;
     int outputs;
-    double rates[8];
+    double rates[MAX_RATES];
     double default_rate;
     int64_t buffer_min;
     int64_t buffer_max;
@@ -97,7 +98,7 @@ int SetSampleRate(double rate)
 {
     if (!initialized)
         return 1;
-    for (int i = 0; i < 8 && current->rates[i] != 0; i++)
+    for (int i = 0; i < MAX_RATES && current->rates[i] != 0; i++)
         if (current->rates[i] == rate)
         {
             sample_rate = rate;
