@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -13,6 +14,9 @@ namespace FenleRex
     // state for the whole process, so each test loads the driver it needs.
     public class Form1Tests : IDisposable
     {
+        [DllImport("ASIODriverLib.dll")]
+        private static extern byte IsCaptureRunning();
+
         private readonly Form1 form = new Form1();
         private readonly List<string> files = new List<string>();
 
@@ -122,6 +126,8 @@ namespace FenleRex
         [Fact]
         public void DriverList_ListsTheDriversAndLoadsOnlyAKnownOne()
         {
+            // Nothing selected yet: Load Driver does nothing.
+            Assert.Null(Click("button_load"));
             // Clicked twice: the list is filled anew, not added to.
             Click("button_device");
             Click("button_device");
@@ -210,6 +216,11 @@ namespace FenleRex
         public void Record_FailsOnAMissingPortAndRecordsThreeSecondsOfWhatPlays()
         {
             PrepareDevice();
+            // No record file chosen yet: no recording starts, whose data could not be saved.
+            Type("textBox_InputPort", "0");
+            Assert.Null(Click("button_StartRecord"));
+            Assert.Equal(0, IsCaptureRunning());
+
             Type("textBox_RecordFilePath", TempFile());
             Type("textBox_InputPort", "2");
             Assert.Equal("Set Data Buffer to Input Port Failed!", Click("button_StartRecord"));

@@ -79,6 +79,9 @@ namespace FenleRex
 
         private void button_load_Click(object sender, EventArgs e)
         {
+            if (driverListBox.SelectedItem == null)
+                return;
+
             StringBuilder driver = new StringBuilder(driverListBox.SelectedItem.ToString());
             bool built = loadAsioDriver(driver);
             if (built)
@@ -199,6 +202,9 @@ namespace FenleRex
 
         private void button_SetInputPort_Click(object sender, EventArgs e)
         {
+            if (textBox_RecordFilePath.TextLength == 0)
+                return;
+
             int port = int.Parse(textBox_InputPort.Text);
 
             record_len = int.Parse(label_SampleRate.Text) * 3 * 4;
