@@ -67,13 +67,13 @@ namespace FenleRex
         private void button_device_Click(object sender, EventArgs e)
         {
             driverListBox.Items.Clear();
-            int i = (int)getAsioDriverCount();
-            StringBuilder[] name = new StringBuilder[i];
-            for (int j = 0; j < i; j++)
+            int count = getAsioDriverCount();
+            StringBuilder[] name = new StringBuilder[count];
+            for (int i = 0; i < count; i++)
             {
-                name[j] = new StringBuilder(256);
-                getAsioDriverName(j, name[j]);
-                driverListBox.Items.Add(name[j]);
+                name[i] = new StringBuilder(256);
+                getAsioDriverName(i, name[i]);
+                driverListBox.Items.Add(name[i]);
             }
         }
 
@@ -83,8 +83,7 @@ namespace FenleRex
                 return;
 
             StringBuilder driver = new StringBuilder(driverListBox.SelectedItem.ToString());
-            bool built = loadAsioDriver(driver);
-            if (built)
+            if (loadAsioDriver(driver))
                 MessageBox.Show("Load Driver success!");
             else
                 MessageBox.Show("Load Driver failed!");
@@ -92,8 +91,7 @@ namespace FenleRex
 
         private void button1_Click(object sender, EventArgs e)
         {
-            bool built = IsRscardInsert();
-            if (built)
+            if (IsRscardInsert())
                 MessageBox.Show("Found Keyconnect!");
             else
                 MessageBox.Show("Keyconnect Not Found!");
