@@ -111,11 +111,11 @@ namespace FenleRex
         public void CheckKeyconnect_SaysWhetherTheCardIsIn()
         {
             Environment.SetEnvironmentVariable("ASIODRIVERLIB_KEYCONNECT", null);
-            Assert.Equal("Keyconnect Not Found!", Click("button1"));
+            Assert.Equal("Keyconnect Not Found!", Click("button_CheckKeyconnect"));
             Environment.SetEnvironmentVariable("ASIODRIVERLIB_KEYCONNECT", "1");
             try
             {
-                Assert.Equal("Found Keyconnect!", Click("button1"));
+                Assert.Equal("Found Keyconnect!", Click("button_CheckKeyconnect"));
             }
             finally
             {

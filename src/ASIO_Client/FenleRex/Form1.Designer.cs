@@ -32,7 +32,7 @@ namespace FenleRex
             this.driverListBox = new System.Windows.Forms.ListBox();
             this.button_device = new System.Windows.Forms.Button();
             this.button_load = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.button_CheckKeyconnect = new System.Windows.Forms.Button();
             this.button_Init = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.label_SampleRate = new System.Windows.Forms.Label();
@@ -119,15 +119,15 @@ namespace FenleRex
             this.button_load.UseVisualStyleBackColor = true;
             this.button_load.Click += new System.EventHandler(this.button_load_Click);
             // 
-            // button1
+            // button_CheckKeyconnect
             // 
-            this.button1.Location = new System.Drawing.Point(30, 26);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(117, 23);
-            this.button1.TabIndex = 4;
-            this.button1.Text = "Check Keyconnect";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.button_CheckKeyconnect.Location = new System.Drawing.Point(30, 26);
+            this.button_CheckKeyconnect.Name = "button_CheckKeyconnect";
+            this.button_CheckKeyconnect.Size = new System.Drawing.Size(117, 23);
+            this.button_CheckKeyconnect.TabIndex = 4;
+            this.button_CheckKeyconnect.Text = "Check Keyconnect";
+            this.button_CheckKeyconnect.UseVisualStyleBackColor = true;
+            this.button_CheckKeyconnect.Click += new System.EventHandler(this.button_CheckKeyconnect_Click);
             // 
             // button_Init
             // 
@@ -545,7 +545,7 @@ namespace FenleRex
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.button_Init);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.button_CheckKeyconnect);
             this.Controls.Add(this.button_load);
             this.Controls.Add(this.button_device);
             this.Controls.Add(this.driverListBox);
@@ -573,7 +573,7 @@ namespace FenleRex
         private System.Windows.Forms.ListBox driverListBox;
         private System.Windows.Forms.Button button_device;
         private System.Windows.Forms.Button button_load;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button button_CheckKeyconnect;
         private System.Windows.Forms.Button button_Init;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Label label_OutputPortCount;

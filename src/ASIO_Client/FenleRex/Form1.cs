@@ -89,7 +89,7 @@ namespace FenleRex
                 MessageBox.Show("Load Driver failed!");
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void button_CheckKeyconnect_Click(object sender, EventArgs e)
         {
             if (IsRscardInsert())
                 MessageBox.Show("Found Keyconnect!");
