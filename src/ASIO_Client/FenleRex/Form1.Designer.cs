@@ -486,7 +486,7 @@ namespace FenleRex
             this.button_StartRecord.TabIndex = 5;
             this.button_StartRecord.Text = "Start Record";
             this.button_StartRecord.UseVisualStyleBackColor = true;
-            this.button_StartRecord.Click += new System.EventHandler(this.button_SetInputPort_Click);
+            this.button_StartRecord.Click += new System.EventHandler(this.button_StartRecord_Click);
             // 
             // textBox_InputPort
             // 

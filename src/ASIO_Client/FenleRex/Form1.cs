@@ -198,7 +198,7 @@ namespace FenleRex
             }
         }
 
-        private void button_SetInputPort_Click(object sender, EventArgs e)
+        private void button_StartRecord_Click(object sender, EventArgs e)
         {
             if (textBox_RecordFilePath.TextLength == 0)
                 return;
